@@ -76,14 +76,13 @@ public class Form1Tests : IDisposable
     }
 
     // Shows the form, so that its Load runs: the update check, then day 1.
-    Form1 Open(string version = null)
+    void Open(string version = null)
     {
         lock (Texts)
         {
             Texts["/scores.example/version.txt"] = version ?? Application.ProductVersion;
         }
         form.Show();
-        return form;
     }
 
     static void Raise(Control control, string method, EventArgs e)
