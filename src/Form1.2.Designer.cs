@@ -74,6 +74,16 @@ namespace World_cup_2014
 			this.PictureBox8.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.PictureBox9.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.PictureBox10.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox76.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox75.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox74.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox73.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox72.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox117.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox112.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox111.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox110.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox109.BackColor = System.Drawing.Color.WhiteSmoke;
 		}
 
 		public void day1()
@@ -112,6 +122,16 @@ namespace World_cup_2014
 			this.PictureBox8.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.PictureBox9.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.PictureBox10.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox76.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox75.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox74.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox73.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox72.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox117.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox112.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox111.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox110.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox109.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.day2();
 		}
 
@@ -157,6 +177,16 @@ namespace World_cup_2014
 			this.PictureBox8.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.PictureBox9.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.PictureBox10.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox76.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox75.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox74.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox73.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox72.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox117.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox112.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox111.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox110.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox109.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.day3();
 		}
 
@@ -208,6 +238,16 @@ namespace World_cup_2014
 			this.PictureBox8.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.PictureBox9.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.PictureBox10.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox76.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox75.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox74.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox73.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox72.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox117.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox112.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox111.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox110.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox109.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.day4();
 		}
 
@@ -253,6 +293,16 @@ namespace World_cup_2014
 			this.PictureBox8.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.PictureBox9.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.PictureBox10.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox76.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox75.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox74.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox73.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox72.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox117.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox112.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox111.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox110.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox109.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.day5();
 		}
 
@@ -298,6 +348,16 @@ namespace World_cup_2014
 			this.PictureBox8.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.PictureBox9.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.PictureBox10.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox76.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox75.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox74.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox73.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox72.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox117.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox112.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox111.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox110.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox109.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.day6();
 		}
 
@@ -343,6 +403,16 @@ namespace World_cup_2014
 			this.PictureBox8.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.PictureBox9.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.PictureBox10.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox76.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox75.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox74.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox73.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox72.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox117.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox112.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox111.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox110.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox109.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.day7();
 		}
 
@@ -388,6 +458,16 @@ namespace World_cup_2014
 			this.PictureBox8.BackColor = System.Drawing.Color.Gold;
 			this.PictureBox9.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.PictureBox10.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox76.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox75.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox74.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox73.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox72.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox117.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox112.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox111.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox110.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox109.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.day8();
 		}
 
@@ -433,6 +513,16 @@ namespace World_cup_2014
 			this.PictureBox8.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.PictureBox9.BackColor = System.Drawing.Color.Gold;
 			this.PictureBox10.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox76.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox75.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox74.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox73.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox72.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox117.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox112.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox111.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox110.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox109.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.day9();
 		}
 
@@ -478,6 +568,16 @@ namespace World_cup_2014
 			this.PictureBox8.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.PictureBox9.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.PictureBox10.BackColor = System.Drawing.Color.Gold;
+			this.PictureBox76.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox75.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox74.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox73.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox72.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox117.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox112.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox111.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox110.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox109.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.day10();
 		}
 
@@ -528,6 +628,11 @@ namespace World_cup_2014
 			this.PictureBox8.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.PictureBox9.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.PictureBox10.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox117.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox112.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox111.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox110.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.PictureBox109.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.day11();
 		}
 

@@ -14,7 +14,7 @@ namespace World_cup_2014
     {
         /// <summary>
         /// Switches to the day-12 tab and marks PictureBox75 as the single gold day marker. All the
-        /// other day markers in this group are reset to WhiteSmoke.
+        /// other day markers are reset to WhiteSmoke.
         /// </summary>
         private void Button15_Click(object sender, EventArgs e)
         {
@@ -37,6 +37,11 @@ namespace World_cup_2014
             PictureBox8.BackColor = Color.WhiteSmoke;
             PictureBox9.BackColor = Color.WhiteSmoke;
             PictureBox10.BackColor = Color.WhiteSmoke;
+            PictureBox117.BackColor = Color.WhiteSmoke;
+            PictureBox112.BackColor = Color.WhiteSmoke;
+            PictureBox111.BackColor = Color.WhiteSmoke;
+            PictureBox110.BackColor = Color.WhiteSmoke;
+            PictureBox109.BackColor = Color.WhiteSmoke;
             // The download runs only after the tab and highlight are set, and it blocks the click
             // handler until the downloads finish or fail.
             this.day12();
@@ -109,6 +114,11 @@ namespace World_cup_2014
             PictureBox8.BackColor = Color.WhiteSmoke;
             PictureBox9.BackColor = Color.WhiteSmoke;
             PictureBox10.BackColor = Color.WhiteSmoke;
+            PictureBox117.BackColor = Color.WhiteSmoke;
+            PictureBox112.BackColor = Color.WhiteSmoke;
+            PictureBox111.BackColor = Color.WhiteSmoke;
+            PictureBox110.BackColor = Color.WhiteSmoke;
+            PictureBox109.BackColor = Color.WhiteSmoke;
             this.day13();
         }
 
@@ -174,6 +184,11 @@ namespace World_cup_2014
             PictureBox8.BackColor = Color.WhiteSmoke;
             PictureBox9.BackColor = Color.WhiteSmoke;
             PictureBox10.BackColor = Color.WhiteSmoke;
+            PictureBox117.BackColor = Color.WhiteSmoke;
+            PictureBox112.BackColor = Color.WhiteSmoke;
+            PictureBox111.BackColor = Color.WhiteSmoke;
+            PictureBox110.BackColor = Color.WhiteSmoke;
+            PictureBox109.BackColor = Color.WhiteSmoke;
             this.day14();
         }
 
@@ -239,6 +254,11 @@ namespace World_cup_2014
             PictureBox8.BackColor = Color.WhiteSmoke;
             PictureBox9.BackColor = Color.WhiteSmoke;
             PictureBox10.BackColor = Color.WhiteSmoke;
+            PictureBox117.BackColor = Color.WhiteSmoke;
+            PictureBox112.BackColor = Color.WhiteSmoke;
+            PictureBox111.BackColor = Color.WhiteSmoke;
+            PictureBox110.BackColor = Color.WhiteSmoke;
+            PictureBox109.BackColor = Color.WhiteSmoke;
             this.day15();
         }
 
