@@ -47,11 +47,11 @@ namespace World_cup_2014
 				if (var_.Contains(currentVersion))
 				{
 					//not update
-					this.Label187.Text = "New Update";
 				}
 				else
 				{
 					//update
+					this.Label187.Text = "New Update";
 					this.Panel55.Visible = true;
 				}
 			}

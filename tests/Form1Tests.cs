@@ -101,10 +101,10 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void UpdateCheckSaysNewUpdateForItsOwnVersionAndOffersTheUpdateForAnother()
+    public void UpdateCheckSaysNothingForItsOwnVersionAndOffersTheUpdateForAnother()
     {
         Open();
-        Assert.Equal("New Update", form.Label187.Text);
+        Assert.Equal("", form.Label187.Text);
         Assert.False(form.Panel55.Visible);
 
         using (Form1 other = new Form1())
@@ -115,7 +115,7 @@ public class Form1Tests : IDisposable
             }
             other.Show();
             Assert.True(other.Panel55.Visible);
-            Assert.Equal("", other.Label187.Text);
+            Assert.Equal("New Update", other.Label187.Text);
         }
     }
 
