@@ -14,14 +14,11 @@ namespace World_cup_2014
         }
 
         /// <summary>
-        /// Mono keeps a connection busy until its response is closed, and Form1's downloads close none:
-        /// without a higher limit the third request to a host waits until it times out. With an address
-        /// such as http://127.0.0.1:8000/ (the stand-in in stubs/), requests for the two result hosts go
-        /// to the same host name and path under it; empty, they go out as written.
+        /// With an address such as http://127.0.0.1:8000/ (the stand-in in stubs/), requests for the two
+        /// result hosts go to the same host name and path under it; empty, they go out as written.
         /// </summary>
         internal static void SetUpDownloads(string server)
         {
-            ServicePointManager.DefaultConnectionLimit = int.MaxValue;
             if (string.IsNullOrEmpty(server))
             {
                 return;
