@@ -20,16 +20,14 @@ namespace World_cup_2014
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] 
 			set {
 				System.EventHandler value2 = this.Timer2_Tick;
-				System.Windows.Forms.Timer timer = this._Timer2;
-				if (timer != null)
+				if (this._Timer2 != null)
 				{
-					timer.Tick -= value2;
+					this._Timer2.Tick -= value2;
 				}
 				this._Timer2 = value;
-				timer = this._Timer2;
-				if (timer != null)
+				if (this._Timer2 != null)
 				{
-					timer.Tick += value2;
+					this._Timer2.Tick += value2;
 				}
 			}
 		}
@@ -41,11 +39,10 @@ namespace World_cup_2014
 				System.Net.HttpWebRequest httpWebRequest = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/version.txt");
 				System.Net.HttpWebResponse httpWebResponse = (System.Net.HttpWebResponse)httpWebRequest.GetResponse();
 				System.IO.StreamReader streamReader = new System.IO.StreamReader(httpWebResponse.GetResponseStream());
-				var tempVar = streamReader.ReadToEnd();
+				string latestVersion = streamReader.ReadToEnd();
 				streamReader.Close();
-				string var_ = tempVar;
 				string currentVersion = System.Windows.Forms.Application.ProductVersion;
-				if (var_.Contains(currentVersion))
+				if (latestVersion.Contains(currentVersion))
 				{
 					//not update
 				}
@@ -94,16 +91,14 @@ namespace World_cup_2014
 				System.Net.HttpWebRequest httpWebRequest = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/1bra-cro.txt");
 				System.Net.HttpWebResponse httpWebResponse = (System.Net.HttpWebResponse)httpWebRequest.GetResponse();
 				System.IO.StreamReader streamReader = new System.IO.StreamReader(httpWebResponse.GetResponseStream());
-				var tempVar = streamReader.ReadToEnd();
+				string text = streamReader.ReadToEnd();
 				streamReader.Close();
-				string text = tempVar;
 				this.Label5.Text = text.ToString();
 				System.Net.HttpWebRequest httpWebRequest2 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/2max-cam.txt");
 				System.Net.HttpWebResponse httpWebResponse2 = (System.Net.HttpWebResponse)httpWebRequest2.GetResponse();
  				System.IO.StreamReader streamReader2 = new System.IO.StreamReader(httpWebResponse2.GetResponseStream());
-				var tempVar2 = streamReader2.ReadToEnd();
+				string text2 = streamReader2.ReadToEnd();
 				streamReader2.Close();
-				string text2 = tempVar2;
 				this.Label6.Text = text2.ToString();
 			}
 			catch (System.Exception ex)
@@ -145,23 +140,20 @@ namespace World_cup_2014
 				System.Net.HttpWebRequest httpWebRequest = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/1sp-nath.txt");
 				System.Net.HttpWebResponse httpWebResponse = (System.Net.HttpWebResponse)httpWebRequest.GetResponse();
 				System.IO.StreamReader streamReader = new System.IO.StreamReader(httpWebResponse.GetResponseStream());
-				var tempVar = streamReader.ReadToEnd();
+				string text = streamReader.ReadToEnd();
 				streamReader.Close();
-				string text = tempVar;
 				this.Label14.Text = text.ToString();
 				System.Net.HttpWebRequest httpWebRequest2 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/2chi-aust.txt");
 				System.Net.HttpWebResponse httpWebResponse2 = (System.Net.HttpWebResponse)httpWebRequest2.GetResponse();
 				System.IO.StreamReader streamReader2 = new System.IO.StreamReader(httpWebResponse2.GetResponseStream());
-				var tempVar2 = streamReader2.ReadToEnd();
+				string text2 = streamReader2.ReadToEnd();
 				streamReader2.Close();
-				string text2 = tempVar2;
 				this.Label10.Text = text2.ToString();
 				System.Net.HttpWebRequest httpWebRequest3 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/3colu-gree.txt");
 				System.Net.HttpWebResponse httpWebResponse3 = (System.Net.HttpWebResponse)httpWebRequest3.GetResponse();
 				System.IO.StreamReader streamReader3 = new System.IO.StreamReader(httpWebResponse3.GetResponseStream());
-				var tempVar3 = streamReader3.ReadToEnd();
+				string text3 = streamReader3.ReadToEnd();
 				streamReader3.Close();
-				string text3 = tempVar3;
 				this.Label18.Text = text3.ToString();
 			}
 			catch (System.Exception ex)
@@ -203,30 +195,26 @@ namespace World_cup_2014
 				System.Net.HttpWebRequest httpWebRequest = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/1ivor-jap.txt");
 				System.Net.HttpWebResponse httpWebResponse = (System.Net.HttpWebResponse)httpWebRequest.GetResponse();
 				System.IO.StreamReader streamReader = new System.IO.StreamReader(httpWebResponse.GetResponseStream());
-				var tempVar = streamReader.ReadToEnd();
+				string text = streamReader.ReadToEnd();
 				streamReader.Close();
-				string text = tempVar;
 				this.Label30.Text = text.ToString();
 				System.Net.HttpWebRequest httpWebRequest2 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/2uru-costa.txt");
 				System.Net.HttpWebResponse httpWebResponse2 = (System.Net.HttpWebResponse)httpWebRequest2.GetResponse();
 				System.IO.StreamReader streamReader2 = new System.IO.StreamReader(httpWebResponse2.GetResponseStream());
-				var tempVar2 = streamReader2.ReadToEnd();
+				string text2 = streamReader2.ReadToEnd();
 				streamReader2.Close();
-				string text2 = tempVar2;
 				this.Label26.Text = text2.ToString();
 				System.Net.HttpWebRequest httpWebRequest3 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/3eng-italy.txt");
 				System.Net.HttpWebResponse httpWebResponse3 = (System.Net.HttpWebResponse)httpWebRequest3.GetResponse();
 				System.IO.StreamReader streamReader3 = new System.IO.StreamReader(httpWebResponse3.GetResponseStream());
-				var tempVar3 = streamReader3.ReadToEnd();
+				string text3 = streamReader3.ReadToEnd();
 				streamReader3.Close();
-				string text3 = tempVar3;
 				this.Label22.Text = text3.ToString();
 				System.Net.HttpWebRequest httpWebRequest4 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/4swe-egrador.txt");
 				System.Net.HttpWebResponse httpWebResponse4 = (System.Net.HttpWebResponse)httpWebRequest4.GetResponse();
 				System.IO.StreamReader streamReader4 = new System.IO.StreamReader(httpWebResponse4.GetResponseStream());
-				var tempVar4 = streamReader4.ReadToEnd();
+				string text4 = streamReader4.ReadToEnd();
 				streamReader4.Close();
-				string text4 = tempVar4;
 				this.Label34.Text = text4.ToString();
 			}
 			catch (System.Exception ex)
@@ -268,23 +256,20 @@ namespace World_cup_2014
 				System.Net.HttpWebRequest httpWebRequest = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/1fre-hondu.txt");
 				System.Net.HttpWebResponse httpWebResponse = (System.Net.HttpWebResponse)httpWebRequest.GetResponse();
 				System.IO.StreamReader streamReader = new System.IO.StreamReader(httpWebResponse.GetResponseStream());
-				var tempVar = streamReader.ReadToEnd();
+				string text = streamReader.ReadToEnd();
 				streamReader.Close();
-				string text = tempVar;
 				this.Label46.Text = text.ToString();
 				System.Net.HttpWebRequest httpWebRequest2 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/2arg-bos.txt");
 				System.Net.HttpWebResponse httpWebResponse2 = (System.Net.HttpWebResponse)httpWebRequest2.GetResponse();
 				System.IO.StreamReader streamReader2 = new System.IO.StreamReader(httpWebResponse2.GetResponseStream());
-				var tempVar2 = streamReader2.ReadToEnd();
+				string text2 = streamReader2.ReadToEnd();
 				streamReader2.Close();
-				string text2 = tempVar2;
 				this.Label42.Text = text2.ToString();
 				System.Net.HttpWebRequest httpWebRequest3 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/3german-por.txt");
 				System.Net.HttpWebResponse httpWebResponse3 = (System.Net.HttpWebResponse)httpWebRequest3.GetResponse();
 				System.IO.StreamReader streamReader3 = new System.IO.StreamReader(httpWebResponse3.GetResponseStream());
-				var tempVar3 = streamReader3.ReadToEnd();
+				string text3 = streamReader3.ReadToEnd();
 				streamReader3.Close();
-				string text3 = tempVar3;
 				this.Label38.Text = text3.ToString();
 			}
 			catch (System.Exception ex)
@@ -326,23 +311,20 @@ namespace World_cup_2014
 				System.Net.HttpWebRequest httpWebRequest = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/1iran-nige.txt");
 				System.Net.HttpWebResponse httpWebResponse = (System.Net.HttpWebResponse)httpWebRequest.GetResponse();
 				System.IO.StreamReader streamReader = new System.IO.StreamReader(httpWebResponse.GetResponseStream());
-				var tempVar = streamReader.ReadToEnd();
+				string text = streamReader.ReadToEnd();
 				streamReader.Close();
-				string text = tempVar;
 				this.Label58.Text = text.ToString();
 				System.Net.HttpWebRequest httpWebRequest2 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/2gana-usa.txt");
 				System.Net.HttpWebResponse httpWebResponse2 = (System.Net.HttpWebResponse)httpWebRequest2.GetResponse();
 				System.IO.StreamReader streamReader2 = new System.IO.StreamReader(httpWebResponse2.GetResponseStream());
-				var tempVar2 = streamReader2.ReadToEnd();
+				string text2 = streamReader2.ReadToEnd();
 				streamReader2.Close();
-				string text2 = tempVar2;
 				this.Label54.Text = text2.ToString();
 				System.Net.HttpWebRequest httpWebRequest3 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/3bel-lgeria.txt");
 				System.Net.HttpWebResponse httpWebResponse3 = (System.Net.HttpWebResponse)httpWebRequest3.GetResponse();
 				System.IO.StreamReader streamReader3 = new System.IO.StreamReader(httpWebResponse3.GetResponseStream());
-				var tempVar3 = streamReader3.ReadToEnd();
+				string text3 = streamReader3.ReadToEnd();
 				streamReader3.Close();
-				string text3 = tempVar3;
 				this.Label50.Text = text3.ToString();
 			}
 			catch (System.Exception ex)
@@ -384,23 +366,20 @@ namespace World_cup_2014
 				System.Net.HttpWebRequest httpWebRequest = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/1bra-max.txt");
 				System.Net.HttpWebResponse httpWebResponse = (System.Net.HttpWebResponse)httpWebRequest.GetResponse();
 				System.IO.StreamReader streamReader = new System.IO.StreamReader(httpWebResponse.GetResponseStream());
-				var tempVar = streamReader.ReadToEnd();
+				string text = streamReader.ReadToEnd();
 				streamReader.Close();
-				string text = tempVar;
 				this.Label70.Text = text.ToString();
 				System.Net.HttpWebRequest httpWebRequest2 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/2rus-kor.txt");
 				System.Net.HttpWebResponse httpWebResponse2 = (System.Net.HttpWebResponse)httpWebRequest2.GetResponse();
 				System.IO.StreamReader streamReader2 = new System.IO.StreamReader(httpWebResponse2.GetResponseStream());
-				var tempVar2 = streamReader2.ReadToEnd();
+				string text2 = streamReader2.ReadToEnd();
 				streamReader2.Close();
-				string text2 = tempVar2;
 				this.Label66.Text = text2.ToString();
 				System.Net.HttpWebRequest httpWebRequest3 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/3aus-nath.txt");
 				System.Net.HttpWebResponse httpWebResponse3 = (System.Net.HttpWebResponse)httpWebRequest3.GetResponse();
 				System.IO.StreamReader streamReader3 = new System.IO.StreamReader(httpWebResponse3.GetResponseStream());
-				var tempVar3 = streamReader3.ReadToEnd();
+				string text3 = streamReader3.ReadToEnd();
 				streamReader3.Close();
-				string text3 = tempVar3;
 				this.Label62.Text = text3.ToString();
 			}
 			catch (System.Exception ex)
@@ -442,23 +421,20 @@ namespace World_cup_2014
 				System.Net.HttpWebRequest httpWebRequest = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/1camer-croa.txt");
 				System.Net.HttpWebResponse httpWebResponse = (System.Net.HttpWebResponse)httpWebRequest.GetResponse();
 				System.IO.StreamReader streamReader = new System.IO.StreamReader(httpWebResponse.GetResponseStream());
-				var tempVar = streamReader.ReadToEnd();
+				string text = streamReader.ReadToEnd();
 				streamReader.Close();
-				string text = tempVar;
 				this.Label82.Text = text.ToString();
 				System.Net.HttpWebRequest httpWebRequest2 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/2spe-chi.txt");
 				System.Net.HttpWebResponse httpWebResponse2 = (System.Net.HttpWebResponse)httpWebRequest2.GetResponse();
 				System.IO.StreamReader streamReader2 = new System.IO.StreamReader(httpWebResponse2.GetResponseStream());
-				var tempVar2 = streamReader2.ReadToEnd();
+				string text2 = streamReader2.ReadToEnd();
 				streamReader2.Close();
-				string text2 = tempVar2;
 				this.Label78.Text = text2.ToString();
 				System.Net.HttpWebRequest httpWebRequest3 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/3colum-ivor.txt");
 				System.Net.HttpWebResponse httpWebResponse3 = (System.Net.HttpWebResponse)httpWebRequest3.GetResponse();
 				System.IO.StreamReader streamReader3 = new System.IO.StreamReader(httpWebResponse3.GetResponseStream());
-				var tempVar3 = streamReader3.ReadToEnd();
+				string text3 = streamReader3.ReadToEnd();
 				streamReader3.Close();
-				string text3 = tempVar3;
 				this.Label74.Text = text3.ToString();
 			}
 			catch (System.Exception ex)
@@ -500,23 +476,20 @@ namespace World_cup_2014
 				System.Net.HttpWebRequest httpWebRequest = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/1uru-eng.txt");
 				System.Net.HttpWebResponse httpWebResponse = (System.Net.HttpWebResponse)httpWebRequest.GetResponse();
 				System.IO.StreamReader streamReader = new System.IO.StreamReader(httpWebResponse.GetResponseStream());
-				var tempVar = streamReader.ReadToEnd();
+				string text = streamReader.ReadToEnd();
 				streamReader.Close();
-				string text = tempVar;
 				this.Label94.Text = text.ToString();
 				System.Net.HttpWebRequest httpWebRequest2 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/2jp-gree.txt");
 				System.Net.HttpWebResponse httpWebResponse2 = (System.Net.HttpWebResponse)httpWebRequest2.GetResponse();
 				System.IO.StreamReader streamReader2 = new System.IO.StreamReader(httpWebResponse2.GetResponseStream());
-				var tempVar2 = streamReader2.ReadToEnd();
+				string text2 = streamReader2.ReadToEnd();
 				streamReader2.Close();
-				string text2 = tempVar2;
 				this.Label90.Text = text2.ToString();
 				System.Net.HttpWebRequest httpWebRequest3 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/3italy-costa.txt");
 				System.Net.HttpWebResponse httpWebResponse3 = (System.Net.HttpWebResponse)httpWebRequest3.GetResponse();
 				System.IO.StreamReader streamReader3 = new System.IO.StreamReader(httpWebResponse3.GetResponseStream());
-				var tempVar3 = streamReader3.ReadToEnd();
+				string text3 = streamReader3.ReadToEnd();
 				streamReader3.Close();
-				string text3 = tempVar3;
 				this.Label86.Text = text3.ToString();
 			}
 			catch (System.Exception ex)
@@ -558,23 +531,20 @@ namespace World_cup_2014
 				System.Net.HttpWebRequest httpWebRequest = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/1swe-fre.txt");
 				System.Net.HttpWebResponse httpWebResponse = (System.Net.HttpWebResponse)httpWebRequest.GetResponse();
 				System.IO.StreamReader streamReader = new System.IO.StreamReader(httpWebResponse.GetResponseStream());
-				var tempVar = streamReader.ReadToEnd();
+				string text = streamReader.ReadToEnd();
 				streamReader.Close();
-				string text = tempVar;
 				this.Label106.Text = text.ToString();
 				System.Net.HttpWebRequest httpWebRequest2 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/2hondu-agrador.txt");
 				System.Net.HttpWebResponse httpWebResponse2 = (System.Net.HttpWebResponse)httpWebRequest2.GetResponse();
 				System.IO.StreamReader streamReader2 = new System.IO.StreamReader(httpWebResponse2.GetResponseStream());
-				var tempVar2 = streamReader2.ReadToEnd();
+				string text2 = streamReader2.ReadToEnd();
 				streamReader2.Close();
-				string text2 = tempVar2;
 				this.Label102.Text = text2.ToString();
 				System.Net.HttpWebRequest httpWebRequest3 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/3argen-iran.txt");
 				System.Net.HttpWebResponse httpWebResponse3 = (System.Net.HttpWebResponse)httpWebRequest3.GetResponse();
 				System.IO.StreamReader streamReader3 = new System.IO.StreamReader(httpWebResponse3.GetResponseStream());
-				var tempVar3 = streamReader3.ReadToEnd();
+				string text3 = streamReader3.ReadToEnd();
 				streamReader3.Close();
-				string text3 = tempVar3;
 				this.Label98.Text = text3.ToString();
 			}
 			catch (System.Exception ex)
@@ -616,23 +586,20 @@ namespace World_cup_2014
 				System.Net.HttpWebRequest httpWebRequest = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/1german-gana.txt");
 				System.Net.HttpWebResponse httpWebResponse = (System.Net.HttpWebResponse)httpWebRequest.GetResponse();
 				System.IO.StreamReader streamReader = new System.IO.StreamReader(httpWebResponse.GetResponseStream());
-				var tempVar = streamReader.ReadToEnd();
+				string text = streamReader.ReadToEnd();
 				streamReader.Close();
-				string text = tempVar;
 				this.Label118.Text = text.ToString();
 				System.Net.HttpWebRequest httpWebRequest2 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/2nigeria-bos.txt");
 				System.Net.HttpWebResponse httpWebResponse2 = (System.Net.HttpWebResponse)httpWebRequest2.GetResponse();
 				System.IO.StreamReader streamReader2 = new System.IO.StreamReader(httpWebResponse2.GetResponseStream());
-				var tempVar2 = streamReader2.ReadToEnd();
+				string text2 = streamReader2.ReadToEnd();
 				streamReader2.Close();
-				string text2 = tempVar2;
 				this.Label114.Text = text2.ToString();
 				System.Net.HttpWebRequest httpWebRequest3 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/3kor-lgeria.txt");
 				System.Net.HttpWebResponse httpWebResponse3 = (System.Net.HttpWebResponse)httpWebRequest3.GetResponse();
 				System.IO.StreamReader streamReader3 = new System.IO.StreamReader(httpWebResponse3.GetResponseStream());
-				var tempVar3 = streamReader3.ReadToEnd();
+				string text3 = streamReader3.ReadToEnd();
 				streamReader3.Close();
-				string text3 = tempVar3;
 				this.Label110.Text = text3.ToString();
 			}
 			catch (System.Exception ex)
@@ -674,30 +641,26 @@ namespace World_cup_2014
 				System.Net.HttpWebRequest httpWebRequest = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/1usa-por.txt");
 				System.Net.HttpWebResponse httpWebResponse = (System.Net.HttpWebResponse)httpWebRequest.GetResponse();
 				System.IO.StreamReader streamReader = new System.IO.StreamReader(httpWebResponse.GetResponseStream());
-				var tempVar = streamReader.ReadToEnd();
+				string text = streamReader.ReadToEnd();
 				streamReader.Close();
-				string text = tempVar;
 				this.Label130.Text = text.ToString();
 				System.Net.HttpWebRequest httpWebRequest2 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/2bel-rus.txt");
 				System.Net.HttpWebResponse httpWebResponse2 = (System.Net.HttpWebResponse)httpWebRequest2.GetResponse();
 				System.IO.StreamReader streamReader2 = new System.IO.StreamReader(httpWebResponse2.GetResponseStream());
-				var tempVar2 = streamReader2.ReadToEnd();
+				string text2 = streamReader2.ReadToEnd();
 				streamReader2.Close();
-				string text2 = tempVar2;
 				this.Label126.Text = text2.ToString();
 				System.Net.HttpWebRequest httpWebRequest3 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/3aus-spen.txt");
 				System.Net.HttpWebResponse httpWebResponse3 = (System.Net.HttpWebResponse)httpWebRequest3.GetResponse();
 				System.IO.StreamReader streamReader3 = new System.IO.StreamReader(httpWebResponse3.GetResponseStream());
-				var tempVar3 = streamReader3.ReadToEnd();
+				string text3 = streamReader3.ReadToEnd();
 				streamReader3.Close();
-				string text3 = tempVar3;
 				this.Label122.Text = text3.ToString();
 				System.Net.HttpWebRequest httpWebRequest4 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/4nath-chi.txt");
 				System.Net.HttpWebResponse httpWebResponse4 = (System.Net.HttpWebResponse)httpWebRequest4.GetResponse();
 				System.IO.StreamReader streamReader4 = new System.IO.StreamReader(httpWebResponse4.GetResponseStream());
-				var tempVar4 = streamReader4.ReadToEnd();
+				string text4 = streamReader4.ReadToEnd();
 				streamReader4.Close();
-				string text4 = tempVar4;
 				this.Label134.Text = text4.ToString();
 			}
 			catch (System.Exception ex)

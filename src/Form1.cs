@@ -91,7 +91,6 @@ namespace World_cup_2014
                 // The net effect is that the exception is swallowed and nothing is shown to the
                 // user.
                 ProjectData.SetProjectError(ex);
-                Exception exception = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -165,7 +164,6 @@ namespace World_cup_2014
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exception = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -239,7 +237,6 @@ namespace World_cup_2014
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exception = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -299,7 +296,6 @@ namespace World_cup_2014
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exception = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -507,7 +503,6 @@ namespace World_cup_2014
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exception = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -647,7 +642,6 @@ namespace World_cup_2014
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exception = ex;
                 ProjectData.ClearProjectError();
             }
         }
