@@ -93,13 +93,13 @@ namespace World_cup_2014
 				System.IO.StreamReader streamReader = new System.IO.StreamReader(httpWebResponse.GetResponseStream());
 				string text = streamReader.ReadToEnd();
 				streamReader.Close();
-				this.Label5.Text = text.ToString();
+				this.Label5.Text = text;
 				System.Net.HttpWebRequest httpWebRequest2 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/2max-cam.txt");
 				System.Net.HttpWebResponse httpWebResponse2 = (System.Net.HttpWebResponse)httpWebRequest2.GetResponse();
  				System.IO.StreamReader streamReader2 = new System.IO.StreamReader(httpWebResponse2.GetResponseStream());
 				string text2 = streamReader2.ReadToEnd();
 				streamReader2.Close();
-				this.Label6.Text = text2.ToString();
+				this.Label6.Text = text2;
 			}
 			catch (System.Exception ex)
 			{
@@ -142,19 +142,19 @@ namespace World_cup_2014
 				System.IO.StreamReader streamReader = new System.IO.StreamReader(httpWebResponse.GetResponseStream());
 				string text = streamReader.ReadToEnd();
 				streamReader.Close();
-				this.Label14.Text = text.ToString();
+				this.Label14.Text = text;
 				System.Net.HttpWebRequest httpWebRequest2 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/2chi-aust.txt");
 				System.Net.HttpWebResponse httpWebResponse2 = (System.Net.HttpWebResponse)httpWebRequest2.GetResponse();
 				System.IO.StreamReader streamReader2 = new System.IO.StreamReader(httpWebResponse2.GetResponseStream());
 				string text2 = streamReader2.ReadToEnd();
 				streamReader2.Close();
-				this.Label10.Text = text2.ToString();
+				this.Label10.Text = text2;
 				System.Net.HttpWebRequest httpWebRequest3 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/3colu-gree.txt");
 				System.Net.HttpWebResponse httpWebResponse3 = (System.Net.HttpWebResponse)httpWebRequest3.GetResponse();
 				System.IO.StreamReader streamReader3 = new System.IO.StreamReader(httpWebResponse3.GetResponseStream());
 				string text3 = streamReader3.ReadToEnd();
 				streamReader3.Close();
-				this.Label18.Text = text3.ToString();
+				this.Label18.Text = text3;
 			}
 			catch (System.Exception ex)
 			{
@@ -197,25 +197,25 @@ namespace World_cup_2014
 				System.IO.StreamReader streamReader = new System.IO.StreamReader(httpWebResponse.GetResponseStream());
 				string text = streamReader.ReadToEnd();
 				streamReader.Close();
-				this.Label30.Text = text.ToString();
+				this.Label30.Text = text;
 				System.Net.HttpWebRequest httpWebRequest2 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/2uru-costa.txt");
 				System.Net.HttpWebResponse httpWebResponse2 = (System.Net.HttpWebResponse)httpWebRequest2.GetResponse();
 				System.IO.StreamReader streamReader2 = new System.IO.StreamReader(httpWebResponse2.GetResponseStream());
 				string text2 = streamReader2.ReadToEnd();
 				streamReader2.Close();
-				this.Label26.Text = text2.ToString();
+				this.Label26.Text = text2;
 				System.Net.HttpWebRequest httpWebRequest3 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/3eng-italy.txt");
 				System.Net.HttpWebResponse httpWebResponse3 = (System.Net.HttpWebResponse)httpWebRequest3.GetResponse();
 				System.IO.StreamReader streamReader3 = new System.IO.StreamReader(httpWebResponse3.GetResponseStream());
 				string text3 = streamReader3.ReadToEnd();
 				streamReader3.Close();
-				this.Label22.Text = text3.ToString();
+				this.Label22.Text = text3;
 				System.Net.HttpWebRequest httpWebRequest4 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/4swe-egrador.txt");
 				System.Net.HttpWebResponse httpWebResponse4 = (System.Net.HttpWebResponse)httpWebRequest4.GetResponse();
 				System.IO.StreamReader streamReader4 = new System.IO.StreamReader(httpWebResponse4.GetResponseStream());
 				string text4 = streamReader4.ReadToEnd();
 				streamReader4.Close();
-				this.Label34.Text = text4.ToString();
+				this.Label34.Text = text4;
 			}
 			catch (System.Exception ex)
 			{
@@ -258,19 +258,19 @@ namespace World_cup_2014
 				System.IO.StreamReader streamReader = new System.IO.StreamReader(httpWebResponse.GetResponseStream());
 				string text = streamReader.ReadToEnd();
 				streamReader.Close();
-				this.Label46.Text = text.ToString();
+				this.Label46.Text = text;
 				System.Net.HttpWebRequest httpWebRequest2 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/2arg-bos.txt");
 				System.Net.HttpWebResponse httpWebResponse2 = (System.Net.HttpWebResponse)httpWebRequest2.GetResponse();
 				System.IO.StreamReader streamReader2 = new System.IO.StreamReader(httpWebResponse2.GetResponseStream());
 				string text2 = streamReader2.ReadToEnd();
 				streamReader2.Close();
-				this.Label42.Text = text2.ToString();
+				this.Label42.Text = text2;
 				System.Net.HttpWebRequest httpWebRequest3 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/3german-por.txt");
 				System.Net.HttpWebResponse httpWebResponse3 = (System.Net.HttpWebResponse)httpWebRequest3.GetResponse();
 				System.IO.StreamReader streamReader3 = new System.IO.StreamReader(httpWebResponse3.GetResponseStream());
 				string text3 = streamReader3.ReadToEnd();
 				streamReader3.Close();
-				this.Label38.Text = text3.ToString();
+				this.Label38.Text = text3;
 			}
 			catch (System.Exception ex)
 			{
@@ -313,19 +313,19 @@ namespace World_cup_2014
 				System.IO.StreamReader streamReader = new System.IO.StreamReader(httpWebResponse.GetResponseStream());
 				string text = streamReader.ReadToEnd();
 				streamReader.Close();
-				this.Label58.Text = text.ToString();
+				this.Label58.Text = text;
 				System.Net.HttpWebRequest httpWebRequest2 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/2gana-usa.txt");
 				System.Net.HttpWebResponse httpWebResponse2 = (System.Net.HttpWebResponse)httpWebRequest2.GetResponse();
 				System.IO.StreamReader streamReader2 = new System.IO.StreamReader(httpWebResponse2.GetResponseStream());
 				string text2 = streamReader2.ReadToEnd();
 				streamReader2.Close();
-				this.Label54.Text = text2.ToString();
+				this.Label54.Text = text2;
 				System.Net.HttpWebRequest httpWebRequest3 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/3bel-lgeria.txt");
 				System.Net.HttpWebResponse httpWebResponse3 = (System.Net.HttpWebResponse)httpWebRequest3.GetResponse();
 				System.IO.StreamReader streamReader3 = new System.IO.StreamReader(httpWebResponse3.GetResponseStream());
 				string text3 = streamReader3.ReadToEnd();
 				streamReader3.Close();
-				this.Label50.Text = text3.ToString();
+				this.Label50.Text = text3;
 			}
 			catch (System.Exception ex)
 			{
@@ -368,19 +368,19 @@ namespace World_cup_2014
 				System.IO.StreamReader streamReader = new System.IO.StreamReader(httpWebResponse.GetResponseStream());
 				string text = streamReader.ReadToEnd();
 				streamReader.Close();
-				this.Label70.Text = text.ToString();
+				this.Label70.Text = text;
 				System.Net.HttpWebRequest httpWebRequest2 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/2rus-kor.txt");
 				System.Net.HttpWebResponse httpWebResponse2 = (System.Net.HttpWebResponse)httpWebRequest2.GetResponse();
 				System.IO.StreamReader streamReader2 = new System.IO.StreamReader(httpWebResponse2.GetResponseStream());
 				string text2 = streamReader2.ReadToEnd();
 				streamReader2.Close();
-				this.Label66.Text = text2.ToString();
+				this.Label66.Text = text2;
 				System.Net.HttpWebRequest httpWebRequest3 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/3aus-nath.txt");
 				System.Net.HttpWebResponse httpWebResponse3 = (System.Net.HttpWebResponse)httpWebRequest3.GetResponse();
 				System.IO.StreamReader streamReader3 = new System.IO.StreamReader(httpWebResponse3.GetResponseStream());
 				string text3 = streamReader3.ReadToEnd();
 				streamReader3.Close();
-				this.Label62.Text = text3.ToString();
+				this.Label62.Text = text3;
 			}
 			catch (System.Exception ex)
 			{
@@ -423,19 +423,19 @@ namespace World_cup_2014
 				System.IO.StreamReader streamReader = new System.IO.StreamReader(httpWebResponse.GetResponseStream());
 				string text = streamReader.ReadToEnd();
 				streamReader.Close();
-				this.Label82.Text = text.ToString();
+				this.Label82.Text = text;
 				System.Net.HttpWebRequest httpWebRequest2 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/2spe-chi.txt");
 				System.Net.HttpWebResponse httpWebResponse2 = (System.Net.HttpWebResponse)httpWebRequest2.GetResponse();
 				System.IO.StreamReader streamReader2 = new System.IO.StreamReader(httpWebResponse2.GetResponseStream());
 				string text2 = streamReader2.ReadToEnd();
 				streamReader2.Close();
-				this.Label78.Text = text2.ToString();
+				this.Label78.Text = text2;
 				System.Net.HttpWebRequest httpWebRequest3 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/3colum-ivor.txt");
 				System.Net.HttpWebResponse httpWebResponse3 = (System.Net.HttpWebResponse)httpWebRequest3.GetResponse();
 				System.IO.StreamReader streamReader3 = new System.IO.StreamReader(httpWebResponse3.GetResponseStream());
 				string text3 = streamReader3.ReadToEnd();
 				streamReader3.Close();
-				this.Label74.Text = text3.ToString();
+				this.Label74.Text = text3;
 			}
 			catch (System.Exception ex)
 			{
@@ -478,19 +478,19 @@ namespace World_cup_2014
 				System.IO.StreamReader streamReader = new System.IO.StreamReader(httpWebResponse.GetResponseStream());
 				string text = streamReader.ReadToEnd();
 				streamReader.Close();
-				this.Label94.Text = text.ToString();
+				this.Label94.Text = text;
 				System.Net.HttpWebRequest httpWebRequest2 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/2jp-gree.txt");
 				System.Net.HttpWebResponse httpWebResponse2 = (System.Net.HttpWebResponse)httpWebRequest2.GetResponse();
 				System.IO.StreamReader streamReader2 = new System.IO.StreamReader(httpWebResponse2.GetResponseStream());
 				string text2 = streamReader2.ReadToEnd();
 				streamReader2.Close();
-				this.Label90.Text = text2.ToString();
+				this.Label90.Text = text2;
 				System.Net.HttpWebRequest httpWebRequest3 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/3italy-costa.txt");
 				System.Net.HttpWebResponse httpWebResponse3 = (System.Net.HttpWebResponse)httpWebRequest3.GetResponse();
 				System.IO.StreamReader streamReader3 = new System.IO.StreamReader(httpWebResponse3.GetResponseStream());
 				string text3 = streamReader3.ReadToEnd();
 				streamReader3.Close();
-				this.Label86.Text = text3.ToString();
+				this.Label86.Text = text3;
 			}
 			catch (System.Exception ex)
 			{
@@ -533,19 +533,19 @@ namespace World_cup_2014
 				System.IO.StreamReader streamReader = new System.IO.StreamReader(httpWebResponse.GetResponseStream());
 				string text = streamReader.ReadToEnd();
 				streamReader.Close();
-				this.Label106.Text = text.ToString();
+				this.Label106.Text = text;
 				System.Net.HttpWebRequest httpWebRequest2 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/2hondu-agrador.txt");
 				System.Net.HttpWebResponse httpWebResponse2 = (System.Net.HttpWebResponse)httpWebRequest2.GetResponse();
 				System.IO.StreamReader streamReader2 = new System.IO.StreamReader(httpWebResponse2.GetResponseStream());
 				string text2 = streamReader2.ReadToEnd();
 				streamReader2.Close();
-				this.Label102.Text = text2.ToString();
+				this.Label102.Text = text2;
 				System.Net.HttpWebRequest httpWebRequest3 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/3argen-iran.txt");
 				System.Net.HttpWebResponse httpWebResponse3 = (System.Net.HttpWebResponse)httpWebRequest3.GetResponse();
 				System.IO.StreamReader streamReader3 = new System.IO.StreamReader(httpWebResponse3.GetResponseStream());
 				string text3 = streamReader3.ReadToEnd();
 				streamReader3.Close();
-				this.Label98.Text = text3.ToString();
+				this.Label98.Text = text3;
 			}
 			catch (System.Exception ex)
 			{
@@ -588,19 +588,19 @@ namespace World_cup_2014
 				System.IO.StreamReader streamReader = new System.IO.StreamReader(httpWebResponse.GetResponseStream());
 				string text = streamReader.ReadToEnd();
 				streamReader.Close();
-				this.Label118.Text = text.ToString();
+				this.Label118.Text = text;
 				System.Net.HttpWebRequest httpWebRequest2 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/2nigeria-bos.txt");
 				System.Net.HttpWebResponse httpWebResponse2 = (System.Net.HttpWebResponse)httpWebRequest2.GetResponse();
 				System.IO.StreamReader streamReader2 = new System.IO.StreamReader(httpWebResponse2.GetResponseStream());
 				string text2 = streamReader2.ReadToEnd();
 				streamReader2.Close();
-				this.Label114.Text = text2.ToString();
+				this.Label114.Text = text2;
 				System.Net.HttpWebRequest httpWebRequest3 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/3kor-lgeria.txt");
 				System.Net.HttpWebResponse httpWebResponse3 = (System.Net.HttpWebResponse)httpWebRequest3.GetResponse();
 				System.IO.StreamReader streamReader3 = new System.IO.StreamReader(httpWebResponse3.GetResponseStream());
 				string text3 = streamReader3.ReadToEnd();
 				streamReader3.Close();
-				this.Label110.Text = text3.ToString();
+				this.Label110.Text = text3;
 			}
 			catch (System.Exception ex)
 			{
@@ -643,25 +643,25 @@ namespace World_cup_2014
 				System.IO.StreamReader streamReader = new System.IO.StreamReader(httpWebResponse.GetResponseStream());
 				string text = streamReader.ReadToEnd();
 				streamReader.Close();
-				this.Label130.Text = text.ToString();
+				this.Label130.Text = text;
 				System.Net.HttpWebRequest httpWebRequest2 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/2bel-rus.txt");
 				System.Net.HttpWebResponse httpWebResponse2 = (System.Net.HttpWebResponse)httpWebRequest2.GetResponse();
 				System.IO.StreamReader streamReader2 = new System.IO.StreamReader(httpWebResponse2.GetResponseStream());
 				string text2 = streamReader2.ReadToEnd();
 				streamReader2.Close();
-				this.Label126.Text = text2.ToString();
+				this.Label126.Text = text2;
 				System.Net.HttpWebRequest httpWebRequest3 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/3aus-spen.txt");
 				System.Net.HttpWebResponse httpWebResponse3 = (System.Net.HttpWebResponse)httpWebRequest3.GetResponse();
 				System.IO.StreamReader streamReader3 = new System.IO.StreamReader(httpWebResponse3.GetResponseStream());
 				string text3 = streamReader3.ReadToEnd();
 				streamReader3.Close();
-				this.Label122.Text = text3.ToString();
+				this.Label122.Text = text3;
 				System.Net.HttpWebRequest httpWebRequest4 = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.Create("https://scores.example/4nath-chi.txt");
 				System.Net.HttpWebResponse httpWebResponse4 = (System.Net.HttpWebResponse)httpWebRequest4.GetResponse();
 				System.IO.StreamReader streamReader4 = new System.IO.StreamReader(httpWebResponse4.GetResponseStream());
 				string text4 = streamReader4.ReadToEnd();
 				streamReader4.Close();
-				this.Label134.Text = text4.ToString();
+				this.Label134.Text = text4;
 			}
 			catch (System.Exception ex)
 			{

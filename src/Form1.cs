@@ -62,28 +62,28 @@ namespace World_cup_2014
                 StreamReader reader = new StreamReader(response.GetResponseStream());
                 string st = reader.ReadToEnd();
                 reader.Close();
-                this.Label150.Text = st.ToString();
+                this.Label150.Text = st;
 
                 HttpWebRequest request1 = (HttpWebRequest)WebRequest.Create("https://results.example/s/2croa-max.txt");
                 HttpWebResponse response1 = (HttpWebResponse)request1.GetResponse();
                 StreamReader reader1 = new StreamReader(response1.GetResponseStream());
                 string st1 = reader1.ReadToEnd();
                 reader1.Close();
-                this.Label146.Text = st1.ToString();
+                this.Label146.Text = st1;
 
                 HttpWebRequest request2 = (HttpWebRequest)WebRequest.Create("https://results.example/s/3italy-uru.txt");
                 HttpWebResponse response2 = (HttpWebResponse)request2.GetResponse();
                 StreamReader reader2 = new StreamReader(response2.GetResponseStream());
                 string st2 = reader2.ReadToEnd();
                 reader2.Close();
-                this.Label142.Text = st2.ToString();
+                this.Label142.Text = st2;
 
                 HttpWebRequest request3 = (HttpWebRequest)WebRequest.Create("https://results.example/s/4costa-eng.txt");
                 HttpWebResponse response3 = (HttpWebResponse)request3.GetResponse();
                 StreamReader reader3 = new StreamReader(response3.GetResponseStream());
                 string st3 = reader3.ReadToEnd();
                 reader3.Close();
-                this.Label138.Text = st3.ToString();
+                this.Label138.Text = st3;
             }
             catch (Exception ex)
             {
@@ -138,28 +138,28 @@ namespace World_cup_2014
                 StreamReader reader = new StreamReader(response.GetResponseStream());
                 string st = reader.ReadToEnd();
                 reader.Close();
-                this.Label166.Text = st.ToString();
+                this.Label166.Text = st;
 
                 HttpWebRequest request1 = (HttpWebRequest)WebRequest.Create("https://results.example/s/2gree-ivor.txt");
                 HttpWebResponse response1 = (HttpWebResponse)request1.GetResponse();
                 StreamReader reader1 = new StreamReader(response1.GetResponseStream());
                 string st1 = reader1.ReadToEnd();
                 reader1.Close();
-                this.Label162.Text = st1.ToString();
+                this.Label162.Text = st1;
 
                 HttpWebRequest request2 = (HttpWebRequest)WebRequest.Create("https://results.example/s/3nige-agen.txt");
                 HttpWebResponse response2 = (HttpWebResponse)request2.GetResponse();
                 StreamReader reader2 = new StreamReader(response2.GetResponseStream());
                 string st2 = reader2.ReadToEnd();
                 reader2.Close();
-                this.Label158.Text = st2.ToString();
+                this.Label158.Text = st2;
 
                 HttpWebRequest request3 = (HttpWebRequest)WebRequest.Create("https://results.example/s/4bos-iran.txt");
                 HttpWebResponse response3 = (HttpWebResponse)request3.GetResponse();
                 StreamReader reader3 = new StreamReader(response3.GetResponseStream());
                 string st3 = reader3.ReadToEnd();
                 reader3.Close();
-                this.Label154.Text = st3.ToString();
+                this.Label154.Text = st3;
             }
             catch (Exception ex)
             {
@@ -211,28 +211,28 @@ namespace World_cup_2014
                 StreamReader reader = new StreamReader(response.GetResponseStream());
                 string st = reader.ReadToEnd();
                 reader.Close();
-                this.Label182.Text = st.ToString();
+                this.Label182.Text = st;
 
                 HttpWebRequest request1 = (HttpWebRequest)WebRequest.Create("https://results.example/s/2agra-fre.txt");
                 HttpWebResponse response1 = (HttpWebResponse)request1.GetResponse();
                 StreamReader reader1 = new StreamReader(response1.GetResponseStream());
                 string st1 = reader1.ReadToEnd();
                 reader1.Close();
-                this.Label178.Text = st1.ToString();
+                this.Label178.Text = st1;
 
                 HttpWebRequest request2 = (HttpWebRequest)WebRequest.Create("https://results.example/s/3usa-german.txt");
                 HttpWebResponse response2 = (HttpWebResponse)request2.GetResponse();
                 StreamReader reader2 = new StreamReader(response2.GetResponseStream());
                 string st2 = reader2.ReadToEnd();
                 reader2.Close();
-                this.Label174.Text = st2.ToString();
+                this.Label174.Text = st2;
 
                 HttpWebRequest request3 = (HttpWebRequest)WebRequest.Create("https://results.example/s/4por-gana.txt");
                 HttpWebResponse response3 = (HttpWebResponse)request3.GetResponse();
                 StreamReader reader3 = new StreamReader(response3.GetResponseStream());
                 string st3 = reader3.ReadToEnd();
                 reader3.Close();
-                this.Label170.Text = st3.ToString();
+                this.Label170.Text = st3;
             }
             catch (Exception ex)
             {
@@ -284,14 +284,14 @@ namespace World_cup_2014
                 StreamReader reader = new StreamReader(response.GetResponseStream());
                 string st = reader.ReadToEnd();
                 reader.Close();
-                this.Label198.Text = st.ToString();
+                this.Label198.Text = st;
 
                 HttpWebRequest request1 = (HttpWebRequest)WebRequest.Create("https://results.example/s/2lgeria-rus.txt");
                 HttpWebResponse response1 = (HttpWebResponse)request1.GetResponse();
                 StreamReader reader1 = new StreamReader(response1.GetResponseStream());
                 string st1 = reader1.ReadToEnd();
                 reader1.Close();
-                this.Label194.Text = st1.ToString();
+                this.Label194.Text = st1;
             }
             catch (Exception ex)
             {
