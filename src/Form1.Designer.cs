@@ -1095,7 +1095,7 @@ namespace World_cup_2014
         private int x;
         private int y;
         private System.Drawing.Point newpoint;
-        private int i;
+        private int ticks;
 
         // The update download on the scores host, opened by Button26.
         private string link = "https://scores.example/";

@@ -53,7 +53,7 @@ namespace World_cup_2014
 					this.Panel55.Visible = true;
 				}
 			}
-			catch (System.Exception ex)
+			catch (System.Exception)
 			{
 			}
 		}
@@ -101,7 +101,7 @@ namespace World_cup_2014
 				streamReader2.Close();
 				this.Label6.Text = text2;
 			}
-			catch (System.Exception ex)
+			catch (System.Exception)
 			{
 			}
 		}
@@ -156,7 +156,7 @@ namespace World_cup_2014
 				streamReader3.Close();
 				this.Label18.Text = text3;
 			}
-			catch (System.Exception ex)
+			catch (System.Exception)
 			{
 			}
 		}
@@ -217,7 +217,7 @@ namespace World_cup_2014
 				streamReader4.Close();
 				this.Label34.Text = text4;
 			}
-			catch (System.Exception ex)
+			catch (System.Exception)
 			{
 			}
 		}
@@ -272,7 +272,7 @@ namespace World_cup_2014
 				streamReader3.Close();
 				this.Label38.Text = text3;
 			}
-			catch (System.Exception ex)
+			catch (System.Exception)
 			{
 			}
 		}
@@ -327,7 +327,7 @@ namespace World_cup_2014
 				streamReader3.Close();
 				this.Label50.Text = text3;
 			}
-			catch (System.Exception ex)
+			catch (System.Exception)
 			{
 			}
 		}
@@ -382,7 +382,7 @@ namespace World_cup_2014
 				streamReader3.Close();
 				this.Label62.Text = text3;
 			}
-			catch (System.Exception ex)
+			catch (System.Exception)
 			{
 			}
 		}
@@ -437,7 +437,7 @@ namespace World_cup_2014
 				streamReader3.Close();
 				this.Label74.Text = text3;
 			}
-			catch (System.Exception ex)
+			catch (System.Exception)
 			{
 			}
 		}
@@ -492,7 +492,7 @@ namespace World_cup_2014
 				streamReader3.Close();
 				this.Label86.Text = text3;
 			}
-			catch (System.Exception ex)
+			catch (System.Exception)
 			{
 			}
 		}
@@ -547,7 +547,7 @@ namespace World_cup_2014
 				streamReader3.Close();
 				this.Label98.Text = text3;
 			}
-			catch (System.Exception ex)
+			catch (System.Exception)
 			{
 			}
 		}
@@ -602,7 +602,7 @@ namespace World_cup_2014
 				streamReader3.Close();
 				this.Label110.Text = text3;
 			}
-			catch (System.Exception ex)
+			catch (System.Exception)
 			{
 			}
 		}
@@ -663,7 +663,7 @@ namespace World_cup_2014
 				streamReader4.Close();
 				this.Label134.Text = text4;
 			}
-			catch (System.Exception ex)
+			catch (System.Exception)
 			{
 			}
 		}

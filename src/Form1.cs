@@ -1,6 +1,5 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Microsoft.VisualBasic.Devices;
 using System;
 using System.Diagnostics;
 using System.Drawing;
@@ -626,17 +625,17 @@ namespace World_cup_2014
             try
             {
                 this.Label188.Visible = true;
-                // i counts ticks since Timer2 was last started. It must be reset to 0 when the
+                // ticks counts Timer2's ticks since its last start. It must be reset to 0 when the
                 // timer stops, or the next button press would begin counting from 2 and never
                 // reach the == 2 check.
-                this.i += 1;
-                if ((i == 2))
+                this.ticks += 1;
+                if (ticks == 2)
                 {
                     this.Label188.Visible = false;
                     // The timer is stopped here so the notice shows once per press rather than
                     // blinking on every later tick.
                     Timer2.Stop();
-                    this.i = 0;
+                    this.ticks = 0;
                 }
             }
             catch (Exception ex)
